@@ -6,9 +6,7 @@ using System.Collections;
 using System.Web.UI.HtmlControls;
 using Ramco.VW.RT.Web.Controls;
 using System.Data.SqlClient;
-using Plf.Ramco.WebCallout.Connect;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.VWApps.values;
 
 namespace ScreenCallouts
 {
