@@ -26,13 +26,13 @@ namespace ScreenCallouts
                 // Null means this handler supplies no control for sControlID.
                 return null;
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", xxx.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exCaught.Message);
                 // Rethrowing as a new Exception keeps the message and puts the caught exception in
                 // InnerException. The thrown type is always plain Exception, so callers that need
                 // the specific type or its stack trace must read InnerException.
-                throw new Exception(xxx.Message, xxx);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -43,12 +43,12 @@ namespace ScreenCallouts
                 // An empty string, not null, so callers can use the result without a null check.
                 return "";
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
                 // nInstance is formatted with the current culture's long formatting. For example,
                 // 3 appears as nInstance = 3, without quotes.
-                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
         
@@ -57,12 +57,12 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
                 // Concatenation turns null string arguments into empty text. A null sValue is
                 // therefore logged as sValue = "" and does not throw.
-                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -71,13 +71,13 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
                 // The message is built inside the catch. A null nodeScreenInfo makes OuterXml
                 // throw a NullReferenceException here, and that escapes in place of the wrapped
                 // exception. The same holds for every hook that logs nodeScreenInfo.OuterXml.
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -88,10 +88,10 @@ namespace ScreenCallouts
                 // Null means no global variable is supplied for sVariable.
                 return null;
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -106,10 +106,10 @@ namespace ScreenCallouts
                 // True lets the task proceed, with the target URL left empty.
                 return true;
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -121,10 +121,10 @@ namespace ScreenCallouts
                 // instances therefore run once.
                 return 1;
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -136,10 +136,10 @@ namespace ScreenCallouts
                 // True lets processing continue past this step.
                 return true;
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -149,10 +149,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -162,10 +162,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -174,10 +174,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -186,10 +186,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -198,10 +198,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -212,10 +212,10 @@ namespace ScreenCallouts
                 // An empty URL means this handler supplies no display URL for the tab.
                 return "";
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -224,12 +224,12 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
                 // An object operand is concatenated through ToString. A null sContextValue gives
                 // empty text, and for example a boxed 5 appears as sContextValue = 5.
-                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 		
@@ -241,10 +241,10 @@ namespace ScreenCallouts
                 // The GetContextValue_* hooks below return null instead.
                 return true;
             }
-            catch (Exception xxx)
+            catch (Exception exCaught)
             {
-                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
 		}
 
@@ -335,10 +335,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : InitializeControls()", "ILBO0001", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : InitializeControls()", "ILBO0001", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD InitializeControls_Start
@@ -352,10 +352,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : InitializeControls()", "ILBO0001", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : InitializeControls()", "ILBO0001", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD InitializeControls_End
@@ -372,10 +372,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : InitializeControls()", "ILBO0001", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : InitializeControls()", "ILBO0001", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD InitializeControls_ErrHdlr
@@ -389,10 +389,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : ResetControls()", "ILBO0002", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : ResetControls()", "ILBO0002", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD ResetControls_Start
@@ -406,10 +406,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : ResetControls()", "ILBO0002", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : ResetControls()", "ILBO0002", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD ResetControls_End
@@ -424,10 +424,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : ResetControls()", "ILBO0002", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : ResetControls()", "ILBO0002", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD ResetControls_ErrHdlr
@@ -441,10 +441,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : AddViewInfo()", "ILBO0003", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : AddViewInfo()", "ILBO0003", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD AddViewInfo_Start
@@ -460,10 +460,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : AddViewInfo()", "ILBO0003", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : AddViewInfo()", "ILBO0003", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD AddViewInfo_After_Context
@@ -479,10 +479,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : AddViewInfo()", "ILBO0003", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : AddViewInfo()", "ILBO0003", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD AddViewInfo_End
@@ -499,10 +499,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : AddViewInfo()", "ILBO0003", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : AddViewInfo()", "ILBO0003", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD AddViewInfo_ErrHdlr
@@ -524,10 +524,10 @@ namespace ScreenCallouts
             {
                 return null;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetControl_Start
@@ -544,10 +544,10 @@ namespace ScreenCallouts
             {
                 return null;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetControl_End
@@ -565,10 +565,10 @@ namespace ScreenCallouts
             {
                 return null;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetControl_ErrHdlr
@@ -588,10 +588,10 @@ namespace ScreenCallouts
                 // An empty string is returned for any link, item and instance.
                 return "";
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetDataItem_Start
@@ -610,10 +610,10 @@ namespace ScreenCallouts
             {
                 return "";
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetDataItem_End
@@ -633,10 +633,10 @@ namespace ScreenCallouts
             {
                 return "";
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetDataItem_ErrHdlr
@@ -655,10 +655,10 @@ namespace ScreenCallouts
                 // One instance for every link and data item, matching GetDataItemInstances.
                 return 1;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetDataItemInstances_Start
@@ -676,10 +676,10 @@ namespace ScreenCallouts
             {
                 return 1;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetDataItemInstances_End
@@ -698,10 +698,10 @@ namespace ScreenCallouts
             {
                 return 1;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetDataItemInstances_ErrHdlr
@@ -720,10 +720,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD SetDataItem_Start
@@ -742,10 +742,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD SetDataItem_End
@@ -765,10 +765,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD SetDataItem_ErrHdlr
@@ -784,10 +784,10 @@ namespace ScreenCallouts
             {
                 return null;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetVariable
@@ -811,9 +811,9 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", xxx.Message);
+                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exCaught.Message);
                 // Task hooks report failure by returning false instead of rethrowing. The logged
                 // message is then the only record of the exception text.
                 return false;
@@ -842,9 +842,9 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", xxx.Message);
+                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exCaught.Message);
                 // Same contract as PerformTask_Start: the error is logged and false is returned,
                 // so the runtime sees a failed task and no exception.
                 return false;
@@ -873,9 +873,9 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", xxx.Message);
+                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exCaught.Message);
                 // Same contract: the error is logged and false is returned with an empty target
                 // URL.
                 return false;
@@ -905,9 +905,9 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", xxx.Message);
+                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exCaught.Message);
                 // Same contract: the error is logged and false is returned. bServiceResult is
                 // passed by ref but never changed here.
                 return false;
@@ -938,9 +938,9 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", xxx.Message);
+                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exCaught.Message);
                 // Same contract: the error is logged and false is returned.
                 return false;
             }
@@ -965,9 +965,9 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", xxx.Message);
+                FillMessageObject("cpvwcphstinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exCaught.Message);
                 // Same contract, even inside the error handler hook: the error is logged and false
                 // is returned.
                 return false;
@@ -989,10 +989,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD UpdateScreenData_Start
@@ -1009,10 +1009,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD UpdateScreenData_Inside_SelectCase_TabName
@@ -1029,10 +1029,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD UpdateScreenData_End
@@ -1050,10 +1050,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD UpdateScreenData_ErrHdlr
@@ -1070,10 +1070,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess1_Start
@@ -1089,10 +1089,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess1_End
@@ -1109,10 +1109,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess1_ErrHdlr
@@ -1128,10 +1128,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess2()", "ILBO0012", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess2()", "ILBO0012", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess2_Start
@@ -1148,10 +1148,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess2_After_ExecuteService
@@ -1167,10 +1167,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess2()", "ILBO0012", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess2()", "ILBO0012", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess2_End
@@ -1187,10 +1187,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess2()", "ILBO0012", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess2()", "ILBO0012", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess2_ErrHdlr
@@ -1206,10 +1206,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess3()", "ILBO0013", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess3()", "ILBO0013", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess3_Start
@@ -1226,10 +1226,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess1()", "ILBO0011", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess3_After_ExecuteService
@@ -1245,10 +1245,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess3()", "ILBO0013", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess3()", "ILBO0013", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess3_End
@@ -1265,10 +1265,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : PreProcess3()", "ILBO0013", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : PreProcess3()", "ILBO0013", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD PreProcess3_ErrHdlr
@@ -1286,10 +1286,10 @@ namespace ScreenCallouts
                 // own.
                 return null;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetContextValue_Start
@@ -1305,10 +1305,10 @@ namespace ScreenCallouts
             {
                 return null;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetContextValue_End
@@ -1326,10 +1326,10 @@ namespace ScreenCallouts
             {
                 return null;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetContextValue_ErrHdlr
@@ -1346,10 +1346,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD SetContextValue_Start
@@ -1365,10 +1365,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD SetContextValue_End
@@ -1385,10 +1385,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD SetContextValue_ErrHdlr
@@ -1405,10 +1405,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetScreenData_Start
@@ -1425,10 +1425,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetScreenData_End
@@ -1446,10 +1446,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetScreenData_ErrHdlr
@@ -1468,10 +1468,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetTaskData_Start
@@ -1488,10 +1488,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetTaskData_End
@@ -1509,10 +1509,10 @@ namespace ScreenCallouts
             try
             {
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetTaskData_ErrHdlr
@@ -1528,10 +1528,10 @@ namespace ScreenCallouts
                 // An empty URL is returned for any tab.
                 return "";
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetDisplayURL_Start
@@ -1546,10 +1546,10 @@ namespace ScreenCallouts
             {
                 return "";
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetDisplayURL_End
@@ -1566,10 +1566,10 @@ namespace ScreenCallouts
             {
                 return "";
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD GetDisplayURL_ErrHdlr
@@ -1585,10 +1585,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD ExecuteService_Start
@@ -1603,10 +1603,10 @@ namespace ScreenCallouts
             {
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD ExecuteService_End
@@ -1623,10 +1623,10 @@ namespace ScreenCallouts
                 // True is returned even from the error handler hook, and ex is left as received.
                 return true;
             }
-            catch (System.Exception xxx)
+            catch (System.Exception exCaught)
             {
-                FillMessageObject("cpvwcphstinq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", xxx.Message);
-                throw new Exception(xxx.Message, xxx);
+                FillMessageObject("cpvwcphstinq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exCaught.Message);
+                throw new Exception(exCaught.Message, exCaught);
             }
         }
         //END SOURCE METHOD ExecuteService_ErrHdlr
