@@ -36,8 +36,7 @@ namespace ScreenCallouts
 			try 
 			{
 				// An empty string is returned for every link, item and instance.
-				string sDataItem = "";
-				return sDataItem;
+				return "";
 			} 
 			catch (System.Exception ex) 
 			{
@@ -108,8 +107,7 @@ namespace ScreenCallouts
 				// Reports a single instance for every link and data item. With 1, a caller
 				// iterating instances reads only instance 1 or index 0, depending on its
 				// convention.
-				long nInstances = 1; 
-				return nInstances;
+				return 1;
 			} 
 			catch (System.Exception ex) 
 			{
@@ -463,8 +461,7 @@ namespace ScreenCallouts
 		{
 			try 
 			{
-				string sDataItem = "";
-				return sDataItem;
+				return "";
 			} 
 			catch (System.Exception ex) 
 			{
@@ -477,8 +474,7 @@ namespace ScreenCallouts
 		{
 			try 
 			{
-				string sDataItem = "";
-				return sDataItem;
+				return "";
 			} 
 			catch (System.Exception ex) 
 			{
@@ -491,8 +487,7 @@ namespace ScreenCallouts
 		{
 			try 
 			{
-				string sDataItem = "";
-				return sDataItem;
+				return "";
 			} 
 			catch (System.Exception ex) 
 			{
@@ -508,8 +503,7 @@ namespace ScreenCallouts
 			{
 				// Same as the IILBO form: every data item is reported as having exactly one
 				// instance.
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			} 
 			catch (System.Exception ex) 
 			{
@@ -522,8 +516,7 @@ namespace ScreenCallouts
 		{
 			try 
 			{
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			} 
 			catch (System.Exception ex) 
 			{
@@ -536,8 +529,7 @@ namespace ScreenCallouts
 		{
 			try 
 			{
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			} 
 			catch (System.Exception ex) 
 			{

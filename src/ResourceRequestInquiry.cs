@@ -21,8 +21,7 @@ namespace ScreenCallouts
             {
                 // Returning null here tells the caller this callout supplies no control of its
                 // own.
-                Ramco.VW.RT.Web.Controls.IControl control = (Ramco.VW.RT.Web.Controls.IControl)null;
-                return control;
+                return null;
             }
             catch (Exception ex)
             {
@@ -39,8 +38,7 @@ namespace ScreenCallouts
             {
                 // An empty string is the neutral value for a data item this callout does not
                 // supply.
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception ex)
             {
@@ -82,8 +80,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable variable = (Ramco.VW.RT.Web.Controls.IGlobalVariable)null;
-                return variable;
+                return null;
             }
             catch (Exception e)
             {
@@ -114,8 +111,7 @@ namespace ScreenCallouts
             {
                 // Reports one instance of the data item by default. Changing this alters how many
                 // instances the caller will iterate.
-                long n = 1;
-                return n;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -209,8 +205,7 @@ namespace ScreenCallouts
             try
             {
                 // An empty URL means this callout supplies no display URL for the tab.
-                String g = "";
-                return g;
+                return "";
             }
             catch (Exception exx)
             {
@@ -241,8 +236,7 @@ namespace ScreenCallouts
             {
                 // This returns true for every context name. The staged GetContextValue hooks, by
                 // contrast, return null.
-                object returnValue = true;
-                return returnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -442,8 +436,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl control = (Ramco.VW.RT.Web.Controls.IControl)null;
-                return control;
+                return null;
             }
             catch (Exception e)
             {
@@ -456,8 +449,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl control = (Ramco.VW.RT.Web.Controls.IControl)null;
-                return control;
+                return null;
             }
             catch (Exception e)
             {
@@ -470,8 +462,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl control = (Ramco.VW.RT.Web.Controls.IControl)null;
-                return control;
+                return null;
             }
             catch (Exception e)
             {
@@ -488,8 +479,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -502,8 +492,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -516,8 +505,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -534,8 +522,7 @@ namespace ScreenCallouts
         {
             try
             {
-                long n = 1;
-                return n;
+                return 1;
             }
             catch (Exception e)
             {
@@ -548,8 +535,7 @@ namespace ScreenCallouts
         {
             try
             {
-                long n = 1;
-                return n;
+                return 1;
             }
             catch (Exception e)
             {
@@ -562,8 +548,7 @@ namespace ScreenCallouts
         {
             try
             {
-                long n = 1;
-                return n;
+                return 1;
             }
             catch (Exception e)
             {
@@ -616,8 +601,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable variable = (Ramco.VW.RT.Web.Controls.IGlobalVariable)null;
-                return variable;
+                return null;
             }
             catch (Exception e)
             {
@@ -940,8 +924,7 @@ namespace ScreenCallouts
             try
             {
                 // Null here is the neutral answer for a context value this hook does not supply.
-                object returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -954,8 +937,7 @@ namespace ScreenCallouts
         {
             try
             {
-                object returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -968,8 +950,7 @@ namespace ScreenCallouts
         {
             try
             {
-                object returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1102,8 +1083,7 @@ namespace ScreenCallouts
         {
             try
             {
-                String g = "";
-                return g;
+                return "";
             }
             catch (Exception e)
             {
@@ -1116,8 +1096,7 @@ namespace ScreenCallouts
         {
             try
             {
-                String g = "";
-                return g;
+                return "";
             }
             catch (Exception e)
             {
@@ -1130,8 +1109,7 @@ namespace ScreenCallouts
         {
             try
             {
-                String g = "";
-                return g;
+                return "";
             }
             catch (Exception e)
             {

@@ -29,8 +29,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception e)
             {
@@ -55,9 +54,8 @@ namespace ScreenCallouts
         {
             try
             {
-                string sDataItemValue = "";
                 
-                return sDataItemValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -255,8 +253,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string TargetUrl = "";
-                return TargetUrl;
+                return "";
             }
             catch (Exception e)
             {
@@ -290,11 +287,9 @@ namespace ScreenCallouts
             // return null instead.
             try
             {
-                // The value is declared as Boolean and boxed on return, because the method returns
-                // object.
-                Boolean oContextValue = true;
+                // True is boxed on return, because the method returns object.
                 
-                return oContextValue;
+                return true;
             }
             catch (Exception e)
             {                
@@ -535,8 +530,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception e)
             {
@@ -549,8 +543,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception e)
             {
@@ -563,8 +556,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception e)
             {
@@ -584,8 +576,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sDataItemValue = "";                
-                return sDataItemValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -598,9 +589,8 @@ namespace ScreenCallouts
         {
             try
             {
-                string sDataItemValue = "";
                 
-                return sDataItemValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -614,9 +604,8 @@ namespace ScreenCallouts
         {
             try
             {
-                string sDataItemValue = "";
                 
-                return sDataItemValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1101,8 +1090,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1115,8 +1103,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1129,8 +1116,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception e)
             {
@@ -1285,8 +1271,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string TargetUrl = "";
-                return TargetUrl;
+                return "";
             }
             catch (Exception e)
             {
@@ -1299,8 +1284,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string TargetUrl = "";
-                return TargetUrl;
+                return "";
             }
             catch (Exception e)
             {
@@ -1313,8 +1297,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string TargetUrl = "";
-                return TargetUrl;
+                return "";
             }
             catch (Exception e)
             {

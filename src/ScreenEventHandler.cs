@@ -51,8 +51,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string val ="";
-                return val; 
+                return ""; 
             }
             catch(Exception exx)
             {
@@ -159,8 +158,7 @@ namespace ScreenCallouts
             {
                 // One instance, so a single-valued data item reads as present once rather than as
                 // absent.
-                long val = 1;
-                return val;
+                return 1;
             }
             catch(Exception exx)
             {
@@ -298,9 +296,8 @@ namespace ScreenCallouts
             {
 				
 
-				string sURL = "";
 				 
-                return sURL; 
+                return ""; 
             }
             catch(Exception exx)
             {
@@ -343,9 +340,8 @@ namespace ScreenCallouts
 				// Gives boxed true. The GetContextValue_Start, _End and _ErrHdlr hooks return null
 				// instead, so a caller that tests for null sees a difference between the two
 				// paths.
-				object sReturn = true;
 
-                return sReturn;
+                return true;
 
             }
             catch(Exception exx)
@@ -726,9 +722,8 @@ namespace ScreenCallouts
             {
 				
 
-		        string val ="";
 		        
-		        return val; 
+		        return ""; 
                   
             }
             catch(Exception exx)
@@ -749,9 +744,8 @@ namespace ScreenCallouts
             {
 				
 
-        		string val ="";
 		        
-		        return val; 
+		        return ""; 
                 
             }
             catch(Exception exx)
@@ -771,9 +765,8 @@ namespace ScreenCallouts
             try
             {
                 
-		         string val ="";
 		        
-		        return val; 
+		        return ""; 
                   
             }
             catch(Exception ex)
@@ -800,9 +793,8 @@ namespace ScreenCallouts
             try
             {
             #region User Implementation        
-                long val = 1;
 
-                return val;
+                return 1;
                 #endregion
                 
             }
@@ -822,9 +814,8 @@ namespace ScreenCallouts
             try
             {
                 #region User Implementation        
-                long val = 1;
 
-                return val;
+                return 1;
                 #endregion
                 
             }
@@ -844,9 +835,8 @@ namespace ScreenCallouts
             try
             {
                 #region User Implementation        
-                long val = 1;
 
-                return val;
+                return 1;
                 #endregion
                 
             }
@@ -1497,9 +1487,8 @@ namespace ScreenCallouts
             {
                 
 
-				object sReturn = null;
 
-                return sReturn;
+                return null;
             }
             catch(Exception exx)
             {
@@ -1519,9 +1508,8 @@ namespace ScreenCallouts
             {
                 
 
-				object sReturn = null;
 
-                return sReturn;
+                return null;
             }
             catch(Exception exx)
             {
@@ -1728,9 +1716,8 @@ namespace ScreenCallouts
             {
                 
 
-				string sURL = "";
 				 
-                return sURL; 
+                return ""; 
             }
             catch(Exception exx)
             {
@@ -1749,9 +1736,8 @@ namespace ScreenCallouts
             {
                 
 
-				string sURL = "";
 				 
-                return sURL; 
+                return ""; 
             }
             catch(Exception exx)
             {
@@ -1770,9 +1756,8 @@ namespace ScreenCallouts
             {
                 
 
-				string sURL = "";
 				 
-                return sURL; 
+                return ""; 
             }
             catch(Exception exx)
             {

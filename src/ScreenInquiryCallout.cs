@@ -19,8 +19,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IControl IControl= null;
-                return IControl;
+                return null;
 
             }
             catch (Exception ex)
@@ -99,8 +98,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable value = null;
-                return value;
+                return null;
             }
             catch (Exception ex)
             {
@@ -535,9 +533,8 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl value=null;
                
-                return value;
+                return null;
 
             }
             catch (Exception ex)
@@ -553,9 +550,8 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl value = null;
                
-                return value;
+                return null;
 
             }
             catch (Exception ex)
@@ -570,9 +566,8 @@ namespace ScreenCallouts
         {
             try
             {
-                 Ramco.VW.RT.Web.Controls.IControl value=null;
                 
-                return value;
+                return null;
 
             }
             catch (Exception ex)
@@ -748,8 +743,7 @@ namespace ScreenCallouts
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable value = null;
-                return value;
+                return null;
             }
             catch (Exception ex)
             {

@@ -22,7 +22,7 @@ namespace ScreenCallouts
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception exILBO)
             {
@@ -86,7 +86,7 @@ namespace ScreenCallouts
         {
             try
             {
-                return (IGlobalVariable)null;
+                return null;
             }
             catch (Exception exILBO)
             {
@@ -430,7 +430,7 @@ namespace ScreenCallouts
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception exILBO)
             {
@@ -443,7 +443,7 @@ namespace ScreenCallouts
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception exILBO)
             {
@@ -456,7 +456,7 @@ namespace ScreenCallouts
         {
             try
             {
-                return (IControl)null;
+                return null;
             }
             catch (Exception exILBO)
             {
@@ -528,8 +528,7 @@ namespace ScreenCallouts
         {
             try
             {
-                long lRetVal = 1;
-                return lRetVal;
+                return 1;
             }
             catch (Exception exILBO)
             {
@@ -542,8 +541,7 @@ namespace ScreenCallouts
         {
             try
             {
-                long lRetVal = 1;
-                return lRetVal;
+                return 1;
             }
             catch (Exception exILBO)
             {
@@ -596,7 +594,7 @@ namespace ScreenCallouts
         {
             try
             {
-                return (IGlobalVariable)null;
+                return null;
             }
             catch (Exception exILBO)
             {
@@ -613,14 +611,12 @@ namespace ScreenCallouts
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
             sTargetURL = "";
-            // bContinue is the value this hook hands back to the platform, and true lets the task
-            // proceed.
-            bool bContinue = true;
+            // The try hands true back to the platform, which lets the task proceed.
 
 
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception exILBO)
             {
@@ -640,12 +636,11 @@ namespace ScreenCallouts
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool bContinue = true;
 
 
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception exILBO)
             {
@@ -659,12 +654,11 @@ namespace ScreenCallouts
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
-            bool bContinue = true;
 
 
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception exILBO)
             {
@@ -681,13 +675,12 @@ namespace ScreenCallouts
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool bContinue = true;
 
 
             try
             {
 
-                return bContinue;
+                return true;
             }
             catch (Exception exILBO)
             {
@@ -701,14 +694,13 @@ namespace ScreenCallouts
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
-            bool bContinue = true;
 
 
             try
             {
 
 
-                return bContinue;
+                return true;
             }
             catch (Exception exILBO)
             {
